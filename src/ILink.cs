@@ -1,0 +1,15 @@
+namespace CAO {
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// DispId 0x65 is 101, the same base the other derived interfaces use.
+    /// </summary>
+    [ComImport, Guid("C238F649-2104-49F4-8269-B7F282357859"), TypeLibType((short) 0x1040)]
+    public interface ILink : IDbcObject {
+        // Methods
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x65)]
+        void Delete();
+    }
+}

@@ -1,0 +1,23 @@
+namespace CAO {
+    using Autodesk.AutoCAD.Interop;
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Link template; 0x65 and 0x66 are 101 and 102.
+    /// </summary>
+    [ComImport, Guid("99533647-4332-41EF-AEF7-09E46795B873"), TypeLibType((short) 0x1040)]
+    public interface ILinkTemplate : ILinkPath {
+        // Methods
+        [DispId(0x65), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Link CreateLink([ComAliasName("Autodesk.AutoCAD.Interop.LONG_PTR"), In] int ObjectID, [In, MarshalAs(UnmanagedType.Interface)] KeyValues pKeyValues);
+        /// <summary>
+        /// Arg1 and LabelTemplate are VARIANTs; only DisplayValues may be left out.
+        /// </summary>
+        [DispId(0x66), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Label CreateLabel([In, MarshalAs(UnmanagedType.Struct)] object Arg1, [In, MarshalAs(UnmanagedType.Interface)] KeyValues pKeyValues, [In, MarshalAs(UnmanagedType.Struct)] object LabelTemplate, [Optional, In, MarshalAs(UnmanagedType.Struct)] object DisplayValues);
+    }
+}
