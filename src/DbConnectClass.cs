@@ -69,5 +69,18 @@ namespace CAO {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern LabelTemplates GetLabelTemplates([MarshalAs(UnmanagedType.Struct), Optional, In] object Document);
+
+        // Events
+        public virtual extern event _IDbConnectEvents_OnConnectEventHandler OnConnect;
+        public virtual extern event _IDbConnectEvents_OnDisconnectEventHandler OnDisconnect;
+        public virtual extern event _IDbConnectEvents_OnLinkTemplateCreatedEventHandler OnLinkTemplateCreated;
+        public virtual extern event _IDbConnectEvents_OnLinkTemplateModifiedEventHandler OnLinkTemplateModified;
+        public virtual extern event _IDbConnectEvents_OnLinkTemplateDeletedEventHandler OnLinkTemplateDeleted;
+        public virtual extern event _IDbConnectEvents_OnLabelTemplateCreatedEventHandler OnLabelTemplateCreated;
+        public virtual extern event _IDbConnectEvents_OnLabelTemplateModifiedEventHandler OnLabelTemplateModified;
+        public virtual extern event _IDbConnectEvents_OnLabelTemplateDeletedEventHandler OnLabelTemplateDeleted;
+        public virtual extern event _IDbConnectEvents_OnQueryCreatedEventHandler OnQueryCreated;
+        public virtual extern event _IDbConnectEvents_OnQueryModifiedEventHandler OnQueryModified;
+        public virtual extern event _IDbConnectEvents_OnQueryDeletedEventHandler OnQueryDeleted;
     }
 }

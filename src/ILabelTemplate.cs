@@ -21,12 +21,16 @@ namespace CAO {
         void Show();
 
         // Properties
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(110), SpecialName]
-        AcColor get_Color();
         /// <summary>
         /// The setter takes an ACAD_COLOR value but the getter returns an AcColor object.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(110)]
-        void set_Color([ComAliasName("Autodesk.AutoCAD.Interop.ACAD_COLOR"), In] ACAD_COLOR pVal);
+        [DispId(110)]
+        AcColor Color {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(110)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(110)]
+            [param: ComAliasName("Autodesk.AutoCAD.Interop.ACAD_COLOR"), In]
+            set;
+        }
     }
 }

@@ -1219,6 +1219,55 @@ namespace CAO{
             
             
             //-------------------------------------------------------------------------
+            // _IDbConnectEvents_Event
+            //-------------------------------------------------------------------------
+            event _IDbConnectEvents_OnConnectEventHandler _IDbConnectEvents_Event.OnConnect { add { add_OnConnect(value); } remove { remove_OnConnect(value); } }
+            event _IDbConnectEvents_OnDisconnectEventHandler _IDbConnectEvents_Event.OnDisconnect { add { add_OnDisconnect(value); } remove { remove_OnDisconnect(value); } }
+            event _IDbConnectEvents_OnLinkTemplateCreatedEventHandler _IDbConnectEvents_Event.OnLinkTemplateCreated { add { add_OnLinkTemplateCreated(value); } remove { remove_OnLinkTemplateCreated(value); } }
+            event _IDbConnectEvents_OnLinkTemplateModifiedEventHandler _IDbConnectEvents_Event.OnLinkTemplateModified { add { add_OnLinkTemplateModified(value); } remove { remove_OnLinkTemplateModified(value); } }
+            event _IDbConnectEvents_OnLinkTemplateDeletedEventHandler _IDbConnectEvents_Event.OnLinkTemplateDeleted { add { add_OnLinkTemplateDeleted(value); } remove { remove_OnLinkTemplateDeleted(value); } }
+            event _IDbConnectEvents_OnLabelTemplateCreatedEventHandler _IDbConnectEvents_Event.OnLabelTemplateCreated { add { add_OnLabelTemplateCreated(value); } remove { remove_OnLabelTemplateCreated(value); } }
+            event _IDbConnectEvents_OnLabelTemplateModifiedEventHandler _IDbConnectEvents_Event.OnLabelTemplateModified { add { add_OnLabelTemplateModified(value); } remove { remove_OnLabelTemplateModified(value); } }
+            event _IDbConnectEvents_OnLabelTemplateDeletedEventHandler _IDbConnectEvents_Event.OnLabelTemplateDeleted { add { add_OnLabelTemplateDeleted(value); } remove { remove_OnLabelTemplateDeleted(value); } }
+            event _IDbConnectEvents_OnQueryCreatedEventHandler _IDbConnectEvents_Event.OnQueryCreated { add { add_OnQueryCreated(value); } remove { remove_OnQueryCreated(value); } }
+            event _IDbConnectEvents_OnQueryModifiedEventHandler _IDbConnectEvents_Event.OnQueryModified { add { add_OnQueryModified(value); } remove { remove_OnQueryModified(value); } }
+            event _IDbConnectEvents_OnQueryDeletedEventHandler _IDbConnectEvents_Event.OnQueryDeleted { add { add_OnQueryDeleted(value); } remove { remove_OnQueryDeleted(value); } }
+
+
+            //-------------------------------------------------------------------------
+            // Finalize
+            //-------------------------------------------------------------------------
+            /// <summary>
+            /// Unadvises every stored helper by its cookie and releases the connection point. It is
+            /// finalizer cleanup, so no exception leaves it.
+            /// </summary>
+            public void Finalize()
+            {
+                // Lock
+                Monitor.Enter(this);
+                try
+                {
+	                if(m_ConnectionPoint != null)
+	                {
+		                foreach(_IDbConnectEvents_SinkHelper SinkHelper in m_aEventSinkHelpers)
+		                {
+			                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+		                }
+		                Marshal.ReleaseComObject(m_ConnectionPoint);
+	                }
+                }
+                catch(Exception)
+                {
+                }
+                finally
+                {
+	                // Unlock
+	                Monitor.Exit(this);
+                }
+            }
+
+
+            //-------------------------------------------------------------------------
             // IDispose
             //-------------------------------------------------------------------------
             public void Dispose()
