@@ -40,13 +40,9 @@ namespace CAO.Tests {
             };
             for (int dispId = 1; dispId <= 11; dispId++) {
                 heard.Clear();
-                if (dispId <= 2) {
-                    server.Raise(dispId, "Parcels");
-                    Assert.Equal(new[] { $"{expected[dispId - 1]} Parcels" }, heard);
-                } else {
-                    server.Raise(dispId, "site.dwg", "Item" + dispId);
-                    Assert.Equal(new[] { $"{expected[dispId - 1]} site.dwg Item{dispId}" }, heard);
-                }
+                object[] args = dispId <= 2 ? new object[] { "Parcels" } : new object[] { "site.dwg", "Item" + dispId };
+                server.Raise(dispId, args);
+                Assert.Equal(new[] { expected[dispId - 1] + " " + string.Join(" ", args) }, heard);
             }
         }
 
