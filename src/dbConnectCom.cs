@@ -1237,11 +1237,16 @@ namespace CAO{
             //-------------------------------------------------------------------------
             // Finalize
             //-------------------------------------------------------------------------
+            ~_IDbConnectEvents_EventProvider()
+            {
+                Cleanup();
+            }
+
             /// <summary>
             /// Unadvises every stored helper by its cookie and releases the connection point. It is
             /// finalizer cleanup, so no exception leaves it.
             /// </summary>
-            public void Finalize()
+            private void Cleanup()
             {
                 // Lock
                 Monitor.Enter(this);
@@ -1272,9 +1277,9 @@ namespace CAO{
             //-------------------------------------------------------------------------
             public void Dispose()
             { 
-                // Runs the provider's finalizer cleanup directly, then suppresses finalization so
-                // that cleanup does not run a second time.
-                Finalize();
+                // Runs the provider's finalizer cleanup, then suppresses finalization so that
+                // cleanup does not run a second time.
+                Cleanup();
                 GC.SuppressFinalize(this);
             } 
 

@@ -2,6 +2,7 @@ namespace CAO.Tests {
     using System;
     using System.Collections.Generic;
     using System.Reflection;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using HostStubs;
     using Xunit;
@@ -81,6 +82,18 @@ namespace CAO.Tests {
             Assert.Equal(0, server.Advised);
             server.Raise(1, "Parcels");
             Assert.Empty(heard);
+
+            // A provider that is dropped without Dispose unadvises its sinks when it is finalized.
+            AdviseAndDrop();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.Equal(0, server.Advised);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        void AdviseAndDrop() {
+            Events().OnConnect += s => heard.Add(s);
+            Assert.Equal(1, server.Advised);
         }
     }
 }
