@@ -10,7 +10,7 @@ namespace CAO {
     /// it, so the bodies cannot be written in C#. Events arrive through the interface named in
     /// ComSourceInterfaces.
     /// </summary>
-    [ComImport, Guid("DB09FC5C-EB2A-49D0-ADA5-C771FD61862C"), ComSourceInterfaces("CAO._IDbConnectEvents\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2)]
+    [ComImport, Guid("DB09FC5C-EB2A-49D0-ADA5-C771FD61862C"), ComSourceInterfaces("CAO._IDbConnectEvents\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DbConnectClass : IDbConnect, DbConnect, _IDbConnectEvents_Event {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -7,7 +7,7 @@ namespace CAO {
     /// Dispatch interface; DispIds 1 to 11 must stay as the type library assigns them, because
     /// late-bound callers use those numbers.
     /// </summary>
-    [ComImport, Guid("A8982494-5607-4A2A-ACBF-1556118C6D91"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("A8982494-5607-4A2A-ACBF-1556118C6D91"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IDbConnect {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

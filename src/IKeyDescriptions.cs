@@ -9,7 +9,7 @@ namespace CAO {
     /// Collection interface; DefaultMember marks Item as the indexer, and Index is a VARIANT, so it
     /// takes either a position or a name.
     /// </summary>
-    [ComImport, Guid("03BBFFDA-C64A-48E4-AACB-8DDF7D4E9BD4"), DefaultMember("Item"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("03BBFFDA-C64A-48E4-AACB-8DDF7D4E9BD4"), DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IKeyDescriptions : IEnumerable {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
@@ -19,7 +19,7 @@ namespace CAO {
         /// DispId -4 is the COM NewEnum slot; the custom marshaler turns the native IEnumVARIANT
         /// into a .NET IEnumerator so foreach works.
         /// </summary>
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         /// <summary>

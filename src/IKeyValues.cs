@@ -8,10 +8,10 @@ namespace CAO {
     /// <summary>
     /// Holds field name and value pairs passed to GetLinksByKey and CreateLink.
     /// </summary>
-    [ComImport, Guid("9ED550E3-E21A-4049-AE92-457B07006732"), DefaultMember("Item"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("9ED550E3-E21A-4049-AE92-457B07006732"), DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IKeyValues : IEnumerable {
         // Methods
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]

@@ -6,7 +6,7 @@ namespace CAO {
     /// <summary>
     /// A single label; DispIds start at 101 so they stay clear of those on IDbcObject.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("E0DE9FD4-44CE-4F99-BBC8-31D6429D6381")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("E0DE9FD4-44CE-4F99-BBC8-31D6429D6381")]
     public interface ILabel : IDbcObject {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall), DispId(101)]

@@ -8,7 +8,7 @@ namespace CAO {
     /// Label template operations apply to the labels made from it; DispIds start at 101, clear of
     /// ILinkPath.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("E9CB0509-CE26-4E6C-900E-BCAAD8BE3CD2")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("E9CB0509-CE26-4E6C-900E-BCAAD8BE3CD2")]
     public interface ILabelTemplate : ILinkPath {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall), DispId(101)]

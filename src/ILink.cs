@@ -6,7 +6,7 @@ namespace CAO {
     /// <summary>
     /// DispId 0x65 is 101, the same base the other derived interfaces use.
     /// </summary>
-    [ComImport, Guid("C238F649-2104-49F4-8269-B7F282357859"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("C238F649-2104-49F4-8269-B7F282357859"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ILink : IDbcObject {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x65)]

@@ -7,7 +7,7 @@ namespace CAO {
     /// <summary>
     /// Link template; 0x65 and 0x66 are 101 and 102.
     /// </summary>
-    [ComImport, Guid("99533647-4332-41EF-AEF7-09E46795B873"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("99533647-4332-41EF-AEF7-09E46795B873"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ILinkTemplate : ILinkPath {
         // Methods
         [DispId(0x65), MethodImpl(MethodImplOptions.InternalCall)]

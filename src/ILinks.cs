@@ -10,7 +10,7 @@ namespace CAO
     /// COM import of the link-selection interface. The GUID and dispatch ids must match the
     /// registered type library, or late-bound calls reach the wrong member or fail.
     /// </summary>
-    [Guid("DB31EAB4-FA01-495D-9956-25673B024E4E"), TypeLibType(4160), DefaultMember("Item"), ComImport]
+    [Guid("DB31EAB4-FA01-495D-9956-25673B024E4E"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), DefaultMember("Item"), ComImport]
     public interface ILinks : IDbcObject, IEnumerable
     {
         /// <summary>
@@ -32,7 +32,7 @@ namespace CAO
         /// DispId -4 exposes the COM enumerator; the custom marshaler wraps it so foreach works in
         /// .NET.
         /// </summary>
-        [TypeLibFunc(1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
     }
 }

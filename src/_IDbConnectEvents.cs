@@ -8,11 +8,11 @@ namespace CAO
     using Autodesk.AutoCAD.Interop;
 
     /// <summary>
-    /// InterfaceType 2 is InterfaceIsIDispatch, so events arrive by DispId and never by vtable
+    /// As an InterfaceIsIDispatch interface it receives events by DispId and never by vtable
     /// slot; the Guid must match the source interface the server advertises, or advising the
     /// connection point fails.
     /// </summary>
-    [ComImport, Guid("CC249C72-6E57-4FC6-8B52-DFFBCE977E2F"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("CC249C72-6E57-4FC6-8B52-DFFBCE977E2F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IDbConnectEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

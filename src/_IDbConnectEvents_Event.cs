@@ -5,7 +5,7 @@ namespace CAO {
     /// The events of _IDbConnectEvents as .NET events. When a handler is added to a DbConnect, the
     /// runtime reads ComEventInterface and creates _IDbConnectEvents_EventProvider for the object.
     /// </summary>
-    [ComEventInterface(typeof(_IDbConnectEvents), typeof(_IDbConnectEvents_EventProvider)), ComVisible(false), TypeLibType((short) 0x10)]
+    [ComEventInterface(typeof(_IDbConnectEvents), typeof(_IDbConnectEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IDbConnectEvents_Event {
         event _IDbConnectEvents_OnConnectEventHandler OnConnect;
         event _IDbConnectEvents_OnDisconnectEventHandler OnDisconnect;
