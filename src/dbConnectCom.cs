@@ -190,19 +190,16 @@ namespace CAO{
             private void Init()
             {
                 // Query IConnectionPointContainer for the connection point corresponding to
-                // the EVENTS_ATTRIBUTED_INTERFACE_NAME source interface.
-                IConnectionPoint MyConnectionPoint = null;
+                // the _IDbConnectEvents source interface.
 
                 // Get the connection point for this source iid
                 Guid _IDbConnectEventsGuid = new Guid("cc249c72-6e57-4fc6-8b52-dffbce977e2f");
                 // The GUID must match the _IDbConnectEvents interface GUID. The container looks up
                 // the source interface by this IID, and a different value would find no connection
                 // point.
-                m_ConnectionPointContainer.FindConnectionPoint(ref _IDbConnectEventsGuid, out MyConnectionPoint);
-
                 // Stored so that later adds reuse one connection point instead of looking it up
                 // again for each handler.
-                m_ConnectionPoint = (IConnectionPoint)MyConnectionPoint;
+                m_ConnectionPointContainer.FindConnectionPoint(ref _IDbConnectEventsGuid, out m_ConnectionPoint);
 
                 // callbacks
                 m_aEventSinkHelpers = new ArrayList();
@@ -235,16 +232,12 @@ namespace CAO{
 
 	                // Create the delegate
 	                _IDbConnectEvents_SinkHelper SinkHelper = new _IDbConnectEvents_SinkHelper();
-	                // Filled in by Advise. Advise runs before the helper is stored, so if it
+	                // Advise runs before the helper is stored, so if it
 	                // throws, the helper never enters the list and the finally block still
 	                // releases the lock.
-	                int mCookie = 0;
-						m_ConnectionPoint.Advise(SinkHelper, out mCookie);
-
-					
-					// The cookie has to be kept on the helper itself, because removal has only the
-					// helper to work from when it calls Unadvise.
-					SinkHelper.m_dwCookie = mCookie;
+	                // The cookie has to be kept on the helper itself, because removal has only the
+	                // helper to work from when it calls Unadvise.
+	                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
 
 
 	                // The delegate is attached after Advise. The helper does nothing until this is
@@ -355,13 +348,9 @@ namespace CAO{
 
 	                // Create the delegate
 	                _IDbConnectEvents_SinkHelper SinkHelper = new _IDbConnectEvents_SinkHelper();
-	                int mCookie = 0;
-						// Each handler gets its own sink and cookie, so the same source may hold
-						// several advises from this provider at once.
-						m_ConnectionPoint.Advise(SinkHelper, out mCookie);
-
-					
-					SinkHelper.m_dwCookie = mCookie;
+	                // Each handler gets its own sink and cookie, so the same source may hold
+	                // several advises from this provider at once.
+	                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
 
 
 	                // Only the disconnect field is set, so this helper reacts to nothing but
@@ -447,11 +436,7 @@ namespace CAO{
 
 	                // Create the delegate
 	                _IDbConnectEvents_SinkHelper SinkHelper = new _IDbConnectEvents_SinkHelper();
-	                int mCookie = 0;
-						m_ConnectionPoint.Advise(SinkHelper, out mCookie);
-
-					
-					SinkHelper.m_dwCookie = mCookie;
+	                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
 
 
 	                SinkHelper.m_OnLinkTemplateCreatedDelegate = aOnOnLinkTemplateCreated;
@@ -535,11 +520,7 @@ namespace CAO{
 
 	                // Create the delegate
 	                _IDbConnectEvents_SinkHelper SinkHelper = new _IDbConnectEvents_SinkHelper();
-	                int mCookie = 0;
-						m_ConnectionPoint.Advise(SinkHelper, out mCookie);
-
-					
-					SinkHelper.m_dwCookie = mCookie;
+	                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
 
 
 	                SinkHelper.m_OnLinkTemplateModifiedDelegate = aOnOnLinkTemplateModified;
@@ -623,11 +604,7 @@ namespace CAO{
 
 	                // Create the delegate
 	                _IDbConnectEvents_SinkHelper SinkHelper = new _IDbConnectEvents_SinkHelper();
-	                int mCookie = 0;
-						m_ConnectionPoint.Advise(SinkHelper, out mCookie);
-
-					
-					SinkHelper.m_dwCookie = mCookie;
+	                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
 
 
 	                SinkHelper.m_OnLinkTemplateDeletedDelegate = aOnOnLinkTemplateDeleted;
@@ -711,11 +688,7 @@ namespace CAO{
 
 	                // Create the delegate
 	                _IDbConnectEvents_SinkHelper SinkHelper = new _IDbConnectEvents_SinkHelper();
-	                int mCookie = 0;
-						m_ConnectionPoint.Advise(SinkHelper, out mCookie);
-
-					
-					SinkHelper.m_dwCookie = mCookie;
+	                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
 
 
 	                SinkHelper.m_OnLabelTemplateCreatedDelegate = aOnOnLabelTemplateCreated;
@@ -798,11 +771,7 @@ namespace CAO{
 
 	                // Create the delegate
 	                _IDbConnectEvents_SinkHelper SinkHelper = new _IDbConnectEvents_SinkHelper();
-	                int mCookie = 0;
-						m_ConnectionPoint.Advise(SinkHelper, out mCookie);
-
-					
-					SinkHelper.m_dwCookie = mCookie;
+	                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
 
 
 	                SinkHelper.m_OnLabelTemplateModifiedDelegate = aOnOnLabelTemplateModified;
@@ -885,11 +854,7 @@ namespace CAO{
 
 	                // Create the delegate
 	                _IDbConnectEvents_SinkHelper SinkHelper = new _IDbConnectEvents_SinkHelper();
-	                int mCookie = 0;
-						m_ConnectionPoint.Advise(SinkHelper, out mCookie);
-
-					
-					SinkHelper.m_dwCookie = mCookie;
+	                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
 
 
 	                SinkHelper.m_OnLabelTemplateDeletedDelegate = aOnOnLabelTemplateDeleted;
@@ -973,11 +938,7 @@ namespace CAO{
 
 	                // Create the delegate
 	                _IDbConnectEvents_SinkHelper SinkHelper = new _IDbConnectEvents_SinkHelper();
-	                int mCookie = 0;
-						m_ConnectionPoint.Advise(SinkHelper, out mCookie);
-
-					
-					SinkHelper.m_dwCookie = mCookie;
+	                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
 
 
 	                SinkHelper.m_OnQueryCreatedDelegate = aOnOnQueryCreated;
@@ -1060,11 +1021,7 @@ namespace CAO{
 
 	                // Create the delegate
 	                _IDbConnectEvents_SinkHelper SinkHelper = new _IDbConnectEvents_SinkHelper();
-	                int mCookie = 0;
-						m_ConnectionPoint.Advise(SinkHelper, out mCookie);
-
-					
-					SinkHelper.m_dwCookie = mCookie;
+	                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
 
 
 	                SinkHelper.m_OnQueryModifiedDelegate = aOnOnQueryModified;
@@ -1148,11 +1105,7 @@ namespace CAO{
 
 	                // Create the delegate
 	                _IDbConnectEvents_SinkHelper SinkHelper = new _IDbConnectEvents_SinkHelper();
-	                int mCookie = 0;
-						m_ConnectionPoint.Advise(SinkHelper, out mCookie);
-
-					
-					SinkHelper.m_dwCookie = mCookie;
+	                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
 
 
 	                SinkHelper.m_OnQueryDeletedDelegate = aOnOnQueryDeleted;
